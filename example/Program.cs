@@ -9,9 +9,10 @@ public static class Program
         InitGame game = new InitGame();
         BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
         typeof(InitGame).GetMethod("Start", flags).Invoke(game, null);
+        MethodInfo update = typeof(InitGame).GetMethod("Update", flags);
         for (int frame = 0; frame < 3; frame++)
         {
-            typeof(InitGame).GetMethod("Update", flags).Invoke(game, null);
+            update.Invoke(game, null);
         }
 
         Console.WriteLine("COMPANY_NAME: " + InitGame.COMPANY_NAME);
